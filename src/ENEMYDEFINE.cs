@@ -957,15 +957,11 @@ public class ENEMYDEFINE {
 	"      'damage_skill_2':3200,\r\n" +
 	"      'damage_skill_3':5200\r\n" +
 	"\t}";
-	/// <summary>
-	/// The first skill field here is spelled 'damag_skill_1', unlike every other entry. A lookup of
-	/// 'damage_skill_1' on this object will not find it.
-	/// </summary>
 	public const string SUPERSAGA_LV4 =
 	"{\r\n" +
 	"\t  'name':'SUPERSAGA',\r\n" +
 	"      'hp':2340000,\r\n" +
-	"      'damag_skill_1':2500,\r\n" +
+	"      'damage_skill_1':2500,\r\n" +
 	"      'damage_skill_2':3300,\r\n" +
 	"      'damage_skill_3':5300\r\n" +
 	"\t}";
