@@ -2,6 +2,13 @@ using System.Collections.Generic;
 /// <summary>
 /// 적 캐릭터DB
 /// </summary>
+/// <remarks>
+/// Each stat string is one object with the fields name, hp, damage_skill_1, damage_skill_2 and
+/// damage_skill_3. Keys and the name value are wrapped in single quotes, so the parser that
+/// reads these strings must accept single-quoted strings. The tabs, spaces and CRLF line breaks
+/// are only whitespace between tokens. Because these are const, their text is copied into any
+/// assembly that compiles against them, so an edit only reaches such code once it is rebuilt.
+/// </remarks>
 public class ENEMYDEFINE {
 
 	/// <summary>
@@ -131,13 +138,6 @@ public class ENEMYDEFINE {
 	"      'damage_skill_2':200,\r\n" +
 	"      'damage_skill_3':350\r\n" +
 	"\t}";
-	/// <summary>
-	/// Each stat string is one object with the fields name, hp, damage_skill_1, damage_skill_2 and
-	/// damage_skill_3. Keys and the name value are wrapped in single quotes, so the parser that
-	/// reads these strings must accept single-quoted strings. The tabs, spaces and CRLF line breaks
-	/// are only whitespace between tokens. Because these are const, their text is copied into any
-	/// assembly that compiles against them, so an edit only reaches such code once it is rebuilt.
-	/// </summary>
 	public const string GULDO_LV2 =
 	"{\r\n" +
 	"\t  'name':'GILDO',\r\n" +
@@ -543,10 +543,6 @@ public class ENEMYDEFINE {
 	"      'damage_skill_2':1100,\r\n" +
 	"      'damage_skill_3':1400\r\n" +
 	"\t}";
-	/// <summary>
-	/// DEATHSNAIL level 21 hit points (115000) are below level 3 (130000), so the 21 and 22 tier is
-	/// not always harder than level 3.
-	/// </summary>
 	public const string DEATHSNAIL_LV2 =
 	"{\r\n" +
 	"\t  'name':'DEATHSNAIL',\r\n" +
@@ -563,6 +559,10 @@ public class ENEMYDEFINE {
 	"      'damage_skill_2':1300,\r\n" +
 	"      'damage_skill_3':1600\r\n" +
 	"\t}";
+	/// <summary>
+	/// DEATHSNAIL level 21 hit points (115000) are below level 3 (130000), so the 21 and 22 tier is
+	/// not always harder than level 3.
+	/// </summary>
 	public const string DEATHSNAIL_LV21 =
 	"{\r\n" +
 	"\t  'name':'DEATHSNAIL',\r\n" +
@@ -898,10 +898,6 @@ public class ENEMYDEFINE {
 	"      'damage_skill_2':3400,\r\n" +
 	"      'damage_skill_3':5500\r\n" +
 	"\t}";
-	/// <summary>
-	/// The largest hit points here are 10000000, for ZATMATSU level 22. That stays well under the
-	/// 2147483647 limit of a 32-bit int, so a reader can hold hp as an int.
-	/// </summary>
 	public const string KANEMBAR_LV4 =
 	"{\r\n" +
 	"\t  'name':'KANEMBAR',\r\n" +
@@ -1216,6 +1212,10 @@ public class ENEMYDEFINE {
 	"      'damage_skill_2':9000,\r\n" +
 	"      'damage_skill_3':12000\r\n" +
 	"\t}";
+	/// <summary>
+	/// The largest hit points here are 10000000, for ZATMATSU level 22. That stays well under the
+	/// 2147483647 limit of a 32-bit int, so a reader can hold hp as an int.
+	/// </summary>
 	public const string ZATMATSU_LV22 =
 	"{\r\n" +
 	"\t  'name':'ZATMATSU',\r\n" +
