@@ -14,8 +14,8 @@ public class ENEMYDEFINE {
 	/// <summary>
 	/// Lookup table from an enemy-and-level key to that enemy's stat text. Keys follow the form
 	/// NAME_LEVEL, with levels 1, 2 and 3 and then 21 and 22. Only ZATMATSU also has a level 4 key.
-	/// The key prefix is the part before the first underscore of the constant's name, which can
-	/// differ from it: the "GILDO_" keys map to the GULDO_ constants. A duplicate key in this
+	/// The key prefix is the constant's name before "_LV", with one exception: the "GILDO_" keys
+	/// map to the GULDO_ constants. A duplicate key in this
 	/// initializer throws while the type is being initialised, which makes the whole class
 	/// unusable. Reading a key that is not listed through the indexer throws KeyNotFoundException,
 	/// so a caller that builds keys from level numbers must stay within the levels listed here. The
@@ -624,7 +624,7 @@ public class ENEMYDEFINE {
 	"\t}";
 	/// <summary>
 	/// The 21 and 22 tier gives BUU far more hit points (300000 and 400000) but lower skill damage
-	/// than levels 1 to 3.
+	/// than level 3.
 	/// </summary>
 	public const string BUU_LV21 =
 	"{\r\n" +
